@@ -439,7 +439,13 @@ namespace SelectAndTestSection
                 // Each press of the button adds a new record with a fresh Guid, so repeating a
                 // calculation stores duplicates. Index 0 goes to the columns ending in 3 and index
                 // 1 to those ending in 1.
-                ARCHIVE_CALC.Add(new ARCHIVE_CALC() { ID = Guid.NewGuid(), D1 = D[1], D3 = D[0], A = k, INSTALSIDE = txt_InstalSite.Text, L = calc.DL, N1 = N[1], N3 = N[0], NAMETT = calc.NAMETT, PTOK = calc.I1, VTOK = calc.I2, ZDOP1 = Zdop[1], ZDOP3 = Zdop[0], ZF = Calc.ZF, ZZERO = Calc.ZZERO, VIDP = calc.VIDP, U22a = u22a, U22m = u22m, SAL = SAL, SMD = SMD, K1 = KR[1], K3 = KR[0], Kmax1 = KMax[1], Kmax3 = KMax[0], Kras1 = KRas[1], Kras3 = KRas[0], R11 = calc.R11, R21 = calc.R12, R13 = calc.R1, R23 = calc.R2, Calc_Date = DateTime.Now });
+                Guid id = Guid.NewGuid();
+                ARCHIVE_CALC.Add(new ARCHIVE_CALC() { ID = id, D1 = D[1], D3 = D[0], A = k, INSTALSIDE = txt_InstalSite.Text, L = calc.DL, N1 = N[1], N3 = N[0], NameTT = calc.NAMETT, PTok = calc.I1, VTok = calc.I2, TypeCore = calc.TIPS, ZDOP1 = Zdop[1], ZDOP3 = Zdop[0], ZF = Calc.ZF, ZZERO = Calc.ZZERO, VIDP = calc.VIDP, U22a = u22a, U22m = u22m, SAL = SAL, SMD = SMD, K1 = KR[1], K3 = KR[0], Kmax1 = KMax[1], Kmax3 = KMax[0], Kras1 = KRas[1], Kras3 = KRas[0], R11 = calc.R11, R21 = calc.R12, R13 = calc.R1, R23 = calc.R2, Calc_Date = DateTime.Now,
+                    RF = calc.RF, M = calc.M, ZPRIB = calc.ZPRIB, RPER = calc.RPER, K5 = calc.k5, K6 = calc.k6, K7 = calc.k7, ZDIF = Calc.ZDIF,
+                    S2_nom = calc.S2nom, Z2_nom = calc.Z2nom, K_nom = calc.Knom, CalcType = (int)(rb_a1.Checked ? TypeCalc.allCalcTT : TypeCalc.paramsTT) });
+                // Algorithm 1 keeps the limit-multiplicity curve it used, for the detailed report.
+                if (rb_a1.Checked)
+                    ARCHIVE_CALC.AddXY(calc.AL.Select((y, i) => new ARCHIVE_XY_TT() { ID = Guid.NewGuid(), ID_ARC_CALC = id, Y = y, X = calc.E[i], OrderXY = i + 1, GRP = (int)TypeGRP.ktt }).ToList());
             }
             catch (Exception ex)
             {

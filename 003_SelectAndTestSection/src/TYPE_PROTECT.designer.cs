@@ -151,7 +151,7 @@ namespace SelectAndTestSection
             cmb.ValueMember = "ID";
             List<TYPE_PROTECT> lst = TYPE_PROTECT.getAllOrderByName();
             if (lst.Count != 0)
-                cmb.DataSource = lst.Select(m => new { Name = m.Name, Value = m.Name }).ToList(); //лямбда выражение для преобразовании типа
+                cmb.DataSource = lst.Select(m => new { Name = m.Name, ID = m.Name }).ToList(); //лямбда выражение для преобразовании типа
             else 
                 cmb.DataSource = null;
         }

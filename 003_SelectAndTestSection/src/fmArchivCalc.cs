@@ -4,10 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using FastReport;
 using FastReport.Data;
-using FastReport.Dialog;
-using FastReport.Barcode;
-using FastReport.Table;
-using FastReport.Utils;
 using FastReport.Export.OoXML;
 
 namespace SelectAndTestSection

@@ -1,0 +1,17 @@
+namespace SelectAndTestSection
+{
+    /// <summary>
+    /// Элемент списка ComboBox: отображаемое значение Name и значение ID
+    /// </summary>
+    public class g<T1, T2>
+    {
+        public T1 Name { get; set; }
+        public T2 ID { get; set; }
+
+        public g(T1 Name, T2 ID)
+        {
+            this.Name = Name;
+            this.ID = ID;
+        }
+    }
+}
