@@ -18,7 +18,7 @@ namespace Tests
     /// </summary>
     public static class Ui
     {
-        const BindingFlags Member = BindingFlags.NonPublic | BindingFlags.Instance;
+        const BindingFlags Member = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
         public static void ResetDb()
         {
@@ -38,6 +38,26 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// A transformer added through TT.Add, with a limit-multiplicity curve of n points
+        /// (K10 falling from 40 by 4, Zдоп rising from 0.5 by 0.5) added through AddListXY.
+        /// </summary>
+        public static TT AddTT(string name, double PTok, double VTok, string TypeCore, int n)
+        {
+            TT tt = new TT { ID = Guid.NewGuid(), Name = name, PTok = PTok, VTok = VTok, TypeCore = TypeCore, S2_nom = 30, Z2_nom = 1.2, K_nom = 20, Unom = 110 };
+            TT.Add(tt);
+            TT.AddListXY(Enumerable.Range(1, n).Select(i => new XY_TT { ID = Guid.NewGuid(), ID_TT = tt.ID, X = 0.5 * i, Y = 44 - 4 * i, OrderXY = i }).ToList());
+            return tt;
+        }
+
+        public static ARCHIVE_CALC AddCalc(string site, DateTime date, int points)
+        {
+            ARCHIVE_CALC calc = new ARCHIVE_CALC { ID = Guid.NewGuid(), INSTALSIDE = site, VIDP = "Диф", NameTT = "ТФЗМ-110", PTok = 600, VTok = 5, TypeCore = "10P", SMD = 2.5, SAL = 4, Calc_Date = date };
+            ARCHIVE_CALC.Add(calc);
+            ARCHIVE_CALC.AddXY(Enumerable.Range(1, points).Select(i => new ARCHIVE_XY_TT { ID = Guid.NewGuid(), ID_ARC_CALC = calc.ID, X = 0.5 * i, Y = 44 - 4 * i, OrderXY = i, GRP = (int)TypeGRP.ktt }).ToList());
+            return calc;
+        }
+
         public static T Get<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, Member).GetValue(form);
@@ -55,13 +75,26 @@ namespace Tests
             Get<TextBox>(form, box).Text = text;
         }
 
+        /// <summary>
+        /// A user's click on a button, menu item or picture box of the form.
+        /// </summary>
         public static void Click(Form form, string control)
         {
-            Control c = Get<Control>(form, control);
+            object c = Get<object>(form, control);
             if (c is Button)
                 ((Button)c).PerformClick();
+            else if (c is ToolStripItem)
+                ((ToolStripItem)c).PerformClick();
             else
-                form.GetType().GetMethod(control + "_Click", Member).Invoke(form, new object[] { c, EventArgs.Empty });
+                Fire(c, "OnClick");
+        }
+
+        /// <summary>
+        /// Raises an event of a control as the user's action would, e.g. OnSelectionChangeCommitted.
+        /// </summary>
+        public static void Fire(object control, string method)
+        {
+            control.GetType().GetMethod(method, Member, null, new[] { typeof(EventArgs) }, null).Invoke(control, new object[] { EventArgs.Empty });
         }
 
         public static void Select(DataGridView grid, params int[] rows)
