@@ -18,7 +18,7 @@ namespace FastReport
         XDocument template;
 
         /// <summary>The filled texts of the prepared report, in order.</summary>
-        public List<string> PreparedTexts { get; } = new List<string>();
+        internal List<string> PreparedTexts { get; } = new List<string>();
 
         public void Load(string fileName)
         {
@@ -27,7 +27,7 @@ namespace FastReport
 
         public void RegisterData(IEnumerable data, string name)
         {
-            sources[name] = new DataSourceBase { Name = name, Rows = data.Cast<object>().ToList() };
+            sources[name] = new DataSourceBase { Rows = data.Cast<object>().ToList() };
         }
 
         public DataSourceBase GetDataSource(string name)
@@ -85,7 +85,6 @@ namespace FastReport.Data
 {
     public class DataSourceBase
     {
-        public string Name { get; set; }
         public bool Enabled { get; set; }
         internal List<object> Rows { get; set; }
     }

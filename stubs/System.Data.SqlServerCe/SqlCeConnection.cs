@@ -11,8 +11,6 @@ namespace System.Data.SqlServerCe
         public static readonly SqlCeProviderFactory Instance = new SqlCeProviderFactory();
 
         public override DbConnection CreateConnection() { return new SqlCeConnection(); }
-        public override DbCommand CreateCommand() { return new SqlCeCommand(); }
-        public override DbParameter CreateParameter() { return new SqliteParameter(); }
     }
 
     public sealed class SqlCeConnection : DbConnection
@@ -23,9 +21,6 @@ namespace System.Data.SqlServerCe
         {
             SqliteFunction.RegisterFunction(typeof(SqlCeLower));
         }
-
-        public SqlCeConnection() { }
-        public SqlCeConnection(string connectionString) { ConnectionString = connectionString; }
 
         public override string ConnectionString { get { return Inner.ConnectionString; } set { Inner.ConnectionString = value; } }
         public override string Database { get { return Inner.Database; } }
