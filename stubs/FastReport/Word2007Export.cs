@@ -10,6 +10,8 @@ namespace FastReport.Export.OoXML
     public class Word2007Export
     {
         static readonly XNamespace w = "http://schemas.openxmlformats.org/wordprocessingml/2006/main";
+        static readonly XNamespace types = "http://schemas.openxmlformats.org/package/2006/content-types";
+        static readonly XNamespace rels = "http://schemas.openxmlformats.org/package/2006/relationships";
 
         public bool OpenAfterExport { get; set; }
 
@@ -17,14 +19,14 @@ namespace FastReport.Export.OoXML
         {
             using (ZipArchive zip = new ZipArchive(File.Create(fileName), ZipArchiveMode.Create))
             {
-                Write(zip, "[Content_Types].xml", new XElement(XName.Get("Types", "http://schemas.openxmlformats.org/package/2006/content-types"),
-                    new XElement(XName.Get("Default", "http://schemas.openxmlformats.org/package/2006/content-types"),
+                Write(zip, "[Content_Types].xml", new XElement(types + "Types",
+                    new XElement(types + "Default",
                         new XAttribute("Extension", "rels"), new XAttribute("ContentType", "application/vnd.openxmlformats-package.relationships+xml")),
-                    new XElement(XName.Get("Override", "http://schemas.openxmlformats.org/package/2006/content-types"),
+                    new XElement(types + "Override",
                         new XAttribute("PartName", "/word/document.xml"),
                         new XAttribute("ContentType", "application/vnd.openxmlformats-officedocument.wordprocessingml.document.main+xml"))));
-                Write(zip, "_rels/.rels", new XElement(XName.Get("Relationships", "http://schemas.openxmlformats.org/package/2006/relationships"),
-                    new XElement(XName.Get("Relationship", "http://schemas.openxmlformats.org/package/2006/relationships"),
+                Write(zip, "_rels/.rels", new XElement(rels + "Relationships",
+                    new XElement(rels + "Relationship",
                         new XAttribute("Id", "rId1"), new XAttribute("Target", "word/document.xml"),
                         new XAttribute("Type", "http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument"))));
                 Write(zip, "word/document.xml", new XElement(w + "document", new XAttribute(XNamespace.Xmlns + "w", w),
