@@ -83,6 +83,11 @@ namespace Tests
 
                 grid.ClearSelection();
                 Assert.Equal(new[] { "Во время формирования списка записей для отчета произошла ошибка. Список пуст." }, Ui.Modal(() => Ui.Click(fm, "bSaveRec")));
+
+                // A result.docx still open elsewhere gives a message, not a failed handler.
+                Ui.Select(grid, 0);
+                using (new FileStream("result.docx", FileMode.Open, FileAccess.Read, FileShare.None))
+                    Assert.Single(Ui.Modal(() => Ui.Click(fm, "bSaveRec")));
             }
         }
     }

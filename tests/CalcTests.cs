@@ -61,6 +61,31 @@ namespace Tests
         }
 
         [Fact]
+        public void Schemes_5_and_7_add_the_transition_resistance_to_each_load()
+        {
+            Calc calc = new Calc { NOMER = 5, RPER = 1 };
+            Calc.ZF = 0.5;
+            Calc.ZDIF = 0.2;
+            double[] zdop = { 2, 0, 0, 0 }, d = new double[4], n = new double[4];
+            calc.D_N(zdop, ref d, ref n);
+            Assert.Equal((1.73 * 0.5 + 1) / 2, n[0], 10);
+            calc.NOMER = 7;
+            calc.D_N(zdop, ref d, ref n);
+            Assert.Equal((0.5 + 1.5 * 0.2 + 1) / 2, n[3], 10);
+            Calc.ZF = Calc.ZDIF = 0;
+        }
+
+        [Fact]
+        public void Zdop_from_a_descending_magnetising_curve_interpolates_inside_it()
+        {
+            Calc calc = new Calc();
+            double zdop = 0;
+            // fIcn = 6000 / 1000 * 5 * 10 % = 3, between the points (5; 60) and (1; 20).
+            calc.FZDOPVAX(6000, new double[] { 10, 5, 1 }, new double[] { 100, 60, 20 }, 1000, 5, 10, ref zdop);
+            Assert.Equal(40 / (System.Math.Sqrt(0.99) * 30), zdop, 10);
+        }
+
+        [Fact]
         public void Scheme_1_takes_the_worse_of_the_three_and_single_phase_faults()
         {
             Calc calc = new Calc { NOMER = 1, M = 1, DL = 100 };

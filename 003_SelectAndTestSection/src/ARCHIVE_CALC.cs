@@ -58,10 +58,10 @@ namespace SelectAndTestSection
 		public static void Remove(Guid ID)
 		{
 			DbSaTArchiv dc = new DbSaTArchiv(connectionSting);
-			// SingleOrDefault yields null for an unknown ID, and DeleteOnSubmit then throws, so
-			// the ID must exist. Only the ARCHIVE_CALC row is queued for deletion; this call
-			// queues no ARCHIVE_XY_TT rows.
-			dc.ARCHIVE_CALC.DeleteOnSubmit(dc.ARCHIVE_CALC.Where(m => m.ID == ID).SingleOrDefault());
+			// An unknown ID deletes nothing. Only the ARCHIVE_CALC row is queued for deletion;
+			// this call queues no ARCHIVE_XY_TT rows.
+			ARCHIVE_CALC calc = dc.ARCHIVE_CALC.Where(m => m.ID == ID).SingleOrDefault();
+			if (calc != null) dc.ARCHIVE_CALC.DeleteOnSubmit(calc);
 			dc.SubmitChanges();
 		}
 		/// <summary>

@@ -165,7 +165,7 @@ namespace SelectAndTestSection
                     break;
                 case 5:
                     d[0] = 3.46;
-                    n[0] = 1.73 * ZF * RPER / zdop[0];
+                    n[0] = (1.73 * ZF + RPER) / zdop[0];
                     d[1] = 4; n[1] = (2 * ZF + RPER) / zdop[0];
                     d[2] = 2; n[2] = (ZF + RPER) / zdop[0];
                     d[3] = 2; n[3] = n[2];
@@ -190,7 +190,7 @@ namespace SelectAndTestSection
                     d[2] = 2;
                     n[2] = (2 * ZF + RPER) / zdop[0];
                     d[3] = 2.5;
-                    n[3] = (ZF + 1.5 * ZDIF) / zdop[0];
+                    n[3] = (ZF + 1.5 * ZDIF + RPER) / zdop[0];
                     break;
                 case 8:
                     d[0] = 1;
@@ -287,9 +287,9 @@ namespace SelectAndTestSection
                     break;
                 }
             }
-            if (fIcn >= Ivax[Ivax.Length - 1])
+            if (fIcn > Ivax[0])
             {
-                fUkn = Uvax[Ivax.Length - 1] + (Uvax[Ivax.Length - 2] - Uvax[Ivax.Length - 1]) / (Ivax[Ivax.Length - 2] - Ivax[Ivax.Length - 1]) * (fIcn - Ivax[Ivax.Length - 1]) * 0.85;
+                fUkn = Uvax[0] + (Uvax[1] - Uvax[0]) / (Ivax[1] - Ivax[0]) * (fIcn - Ivax[0]) * 0.85;
             }
             zdop = fUkn / fIcf;
         }

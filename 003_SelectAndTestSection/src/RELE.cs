@@ -168,7 +168,8 @@ namespace SelectAndTestSection
 		public static void Remove(Guid ID)
 		{
 			DbSaT db = new DbSaT(connectionSting);
-			db.RELE.DeleteOnSubmit(db.RELE.Where(m => m.ID == ID).SingleOrDefault());
+			RELE rele = db.RELE.Where(m => m.ID == ID).SingleOrDefault();
+			if (rele != null) db.RELE.DeleteOnSubmit(rele);
 			db.SubmitChanges();
 		}
 

@@ -328,13 +328,14 @@ namespace SelectAndTestSection
             dbContext.SubmitChanges();
         }
         /// <summary>
-        /// An ID that matches no row passes null to DeleteOnSubmit, which throws. Characteristic
-        /// points are not deleted here; RemoveXYByTTid removes them separately.
+        /// An ID that matches no row deletes nothing. Characteristic points are not deleted here;
+        /// RemoveXYByTTid removes them separately.
         /// </summary>
         public static void Remove(Guid ID)
         {
             SelectAndTestSection.DbSaT dbContext = new DbSaT(connectionSting);
-            dbContext.TT.DeleteOnSubmit(dbContext.TT.Where(m => m.ID == ID).SingleOrDefault());
+            TT tt = dbContext.TT.Where(m => m.ID == ID).SingleOrDefault();
+            if (tt != null) dbContext.TT.DeleteOnSubmit(tt);
             dbContext.SubmitChanges();
         }
 

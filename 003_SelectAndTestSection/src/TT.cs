@@ -449,9 +449,10 @@ namespace SelectAndTestSection
         public static void Remove(Guid ID)
         {
             DbSaT dbSaT = new DbSaT(connectionSting);
-            // An ID with no row gives null here, and DeleteOnSubmit throws on null. The XY_TT rows
-            // of this TT are not removed here; RemoveXYByTTid does that.
-            dbSaT.TT.DeleteOnSubmit((from m in dbSaT.TT where m.ID == ID select m).SingleOrDefault());
+            // An ID with no row deletes nothing. The XY_TT rows of this TT are not removed here;
+            // RemoveXYByTTid does that.
+            TT tt = (from m in dbSaT.TT where m.ID == ID select m).SingleOrDefault();
+            if (tt != null) dbSaT.TT.DeleteOnSubmit(tt);
             dbSaT.SubmitChanges();
         }
 

@@ -123,7 +123,8 @@ namespace SelectAndTestSection
         public static void Remove(Guid ID)
         {
             DbSaT db = new DbSaT(connectionSting);
-            db.TYPE_PROTECT.DeleteOnSubmit(db.TYPE_PROTECT.Where(m => m.ID == ID).SingleOrDefault());
+            TYPE_PROTECT tp = db.TYPE_PROTECT.Where(m => m.ID == ID).SingleOrDefault();
+            if (tp != null) db.TYPE_PROTECT.DeleteOnSubmit(tp);
             db.SubmitChanges();
         }
 

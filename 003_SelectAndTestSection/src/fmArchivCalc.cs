@@ -60,20 +60,30 @@ namespace SelectAndTestSection
                 }
 
                 Report report = new Report();
-                Word2007Export export = new Word2007Export();
-                report.Load(@"Report.frx");
+                try
+                {
+                    Word2007Export export = new Word2007Export();
+                    report.Load(@"Report.frx");
 
-                // The registered name must match the data source name inside the template, and the
-                // source is enabled so the template can use it.
-                report.RegisterData(calcs, "ARCHIVE_CALC");
-                report.GetDataSource("ARCHIVE_CALC").Enabled = true;
+                    // The registered name must match the data source name inside the template, and the
+                    // source is enabled so the template can use it.
+                    report.RegisterData(calcs, "ARCHIVE_CALC");
+                    report.GetDataSource("ARCHIVE_CALC").Enabled = true;
 
-                report.Prepare();
-                export.OpenAfterExport = true;
+                    report.Prepare();
+                    export.OpenAfterExport = true;
 
-                // Writes result.docx relative to the working directory, then opens it.
-                export.Export(report, "result.docx");
-                report.Dispose();
+                    // Writes result.docx relative to the working directory, then opens it.
+                    export.Export(report, "result.docx");
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+                finally
+                {
+                    report.Dispose();
+                }
             }
             else if (grwArchiv.SelectedRows.Count == 1) 
             {
@@ -130,20 +140,30 @@ namespace SelectAndTestSection
                         calc.K5, calc.K6, calc.K7, calc.ZDIF));
 
                     Report report = new Report();
-                    Word2007Export export = new Word2007Export();
-                    report.Load(@"ReportDetails.frx");
+                    try
+                    {
+                        Word2007Export export = new Word2007Export();
+                        report.Load(@"ReportDetails.frx");
 
-                    report.RegisterData(archivecalc, "ARCHIVE");
-                    report.GetDataSource("ARCHIVE").Enabled = true;
+                        report.RegisterData(archivecalc, "ARCHIVE");
+                        report.GetDataSource("ARCHIVE").Enabled = true;
 
-                    report.RegisterData(archivexy, "ArchiveXY");
-                    report.GetDataSource("ArchiveXY").Enabled = true;
+                        report.RegisterData(archivexy, "ArchiveXY");
+                        report.GetDataSource("ArchiveXY").Enabled = true;
 
-                    report.Prepare();
-                    export.OpenAfterExport = true;
+                        report.Prepare();
+                        export.OpenAfterExport = true;
 
-                    export.Export(report, "result.docx");
-                    report.Dispose();
+                        export.Export(report, "result.docx");
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message);
+                    }
+                    finally
+                    {
+                        report.Dispose();
+                    }
                 }
             }
             else {
