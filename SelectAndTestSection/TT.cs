@@ -535,7 +535,7 @@ namespace SelectAndTestSection
             {
                 // The voltage fills both arguments, so one number serves as both the shown item
                 // and the selected value.
-                cmb.DataSource = list.Select(m => new g<double, double>(m, m)).ToList();
+                cmb.DataSource = list.Select(m => new ComboItem<double, double>(m, m)).ToList();
                 return;
             }
             // Clears items left from an earlier binding when the table holds no voltages.
@@ -686,7 +686,7 @@ namespace SelectAndTestSection
             {
                 // The ID is bound as a string, so callers must parse it back to a Guid. Rows that
                 // share a name all appear, next to each other because of the ordering.
-                cmb.DataSource = list.Select(m => new g<string, string>(m.Name, m.ID.ToString())).ToList();
+                cmb.DataSource = list.Select(m => new ComboItem<string, string>(m.Name, m.ID.ToString())).ToList();
             }
             else
                 cmb.DataSource = null;
@@ -704,7 +704,7 @@ namespace SelectAndTestSection
             if (list.Count > 0)
             {
                 // The name serves as both text and value, one entry per distinct name.
-                cmb.DataSource = list.Select(m => new g<string, string>(m.Key, m.Key)).ToList();
+                cmb.DataSource = list.Select(m => new ComboItem<string, string>(m.Key, m.Key)).ToList();
             }
             else
                 cmb.DataSource = null;
@@ -724,7 +724,7 @@ namespace SelectAndTestSection
 
             if (list.Count > 0)
             {
-                cmb.DataSource = list.Select(m => new g<string, string>(m.Key, m.Key)).ToList();
+                cmb.DataSource = list.Select(m => new ComboItem<string, string>(m.Key, m.Key)).ToList();
                 
             }
             else
@@ -743,7 +743,7 @@ namespace SelectAndTestSection
 
             if (list.Count > 0)            
             {
-                cmb.DataSource = list.Select(m => new g<double, double>(m.Key, m.Key)).ToList();
+                cmb.DataSource = list.Select(m => new ComboItem<double, double>(m.Key, m.Key)).ToList();
             }
             else
                 cmb.DataSource = null;
@@ -761,7 +761,7 @@ namespace SelectAndTestSection
 
             if (list.Count > 0)
             {
-                cmb.DataSource = list.Select(m => new g<double, double>(m.Key, m.Key)).ToList();
+                cmb.DataSource = list.Select(m => new ComboItem<double, double>(m.Key, m.Key)).ToList();
             }
             else
                 cmb.DataSource = null;
@@ -778,7 +778,7 @@ namespace SelectAndTestSection
             List<IGrouping<string, TT>> list = get.ToList();
             if (list.Count > 0)
             {
-                cmb.DataSource = list.Select(m => new g<string, string>(m.Key, m.Key)).ToList();
+                cmb.DataSource = list.Select(m => new ComboItem<string, string>(m.Key, m.Key)).ToList();
 
             }
             else

@@ -15,7 +15,7 @@ namespace Tests
     {
         static List<T> Values<T>(ComboBox cmb)
         {
-            return ((IEnumerable<g<T, T>>)cmb.DataSource).Select(m => m.ID).OrderBy(m => m).ToList();
+            return ((IEnumerable<ComboItem<T, T>>)cmb.DataSource).Select(m => m.ID).OrderBy(m => m).ToList();
         }
 
         [Fact]

@@ -30,7 +30,7 @@ namespace Tests
             using (Form1 f = Open())
             {
                 Assert.Equal("Расчет", f.Text);
-                Assert.Equal(new[] { "ТВ-35", "ТФЗМ-110" }, Ui.Get<ComboBox>(f, "cmbTTName").Items.Cast<g<string, string>>().Select(m => m.Name).OrderBy(m => m));
+                Assert.Equal(new[] { "ТВ-35", "ТФЗМ-110" }, Ui.Get<ComboBox>(f, "cmbTTName").Items.Cast<ComboItem<string, string>>().Select(m => m.Name).OrderBy(m => m));
                 ComboBox protection = Ui.Get<ComboBox>(f, "cmb_protection");
                 Assert.Equal(2, protection.Items.Count);
                 protection.SelectedIndex = 1;
