@@ -419,7 +419,7 @@ namespace SelectAndTestSection
         /// Добавление ТТ
         /// </summary>
         /// <param name="New"></param>
-        public static void Add(SelectAndTestSection.TT New)
+        public static void Add(TT New)
         {
             // Each method opens its own context. Entities it returns are not tracked by later
             // calls, which is why edits go through Attach below.
@@ -432,7 +432,7 @@ namespace SelectAndTestSection
         /// Изменение ТТ
         /// </summary>
         /// <param name="New"></param>
-        public static void Attach(SelectAndTestSection.TT New, TT Old)
+        public static void Attach(TT New, TT Old)
         {
             DbSaT dbSaT = new DbSaT(connectionSting);
             // Old supplies the original values. No column sets UpdateCheck, so all of them are
@@ -466,7 +466,7 @@ namespace SelectAndTestSection
             DbSaT dbSaT = new DbSaT(connectionSting);
             var get = from m in dbSaT.TT where m.ID == ID select m;
             // Returns null when no row has this ID.
-            return get.FirstOrDefault<SelectAndTestSection.TT>();
+            return get.FirstOrDefault();
         }
 
         /// <summary>
@@ -477,7 +477,7 @@ namespace SelectAndTestSection
         {
             DbSaT dbSaT = new DbSaT(connectionSting);
             var get = from m in dbSaT.TT orderby m.Name select m;
-            return get.ToList<SelectAndTestSection.TT>();
+            return get.ToList();
         }
 
         /// <summary>
@@ -489,8 +489,7 @@ namespace SelectAndTestSection
             DbSaT dbSaT = new DbSaT(connectionSting);
             // One group per distinct name, so duplicate names collapse into a single entry.
             var get = from m in dbSaT.TT group m by m.Name;
-            List<IGrouping<string, TT>> list = get.ToList<IGrouping<string, SelectAndTestSection.TT>>();
-            return list;
+            return get.ToList();
         }
 
         /// <summary>
@@ -502,8 +501,7 @@ namespace SelectAndTestSection
         {
             DbSaT dbSaT = new DbSaT(connectionSting);
             var get = from m in dbSaT.TT where m.Unom == Unom group m by m.Name;
-            List<IGrouping<string, TT>> list = get.ToList<IGrouping<string, SelectAndTestSection.TT>>();
-            return list;
+            return get.ToList();
         }
 
         /// <summary>
@@ -546,13 +544,13 @@ namespace SelectAndTestSection
         /// Выборка всех ТТ по выбранным параметрам
         /// </summary>
         /// <returns></returns>
-        public static List<SelectAndTestSection.TT> getAllOrderByName(string find)
+        public static List<TT> getAllOrderByName(string find)
         {
             DbSaT dbSaT = new DbSaT(connectionSting);
             // Both sides are lower-cased, so the match ignores case. An empty find matches every
             // name.
-            var get = from m in dbSaT.TT where m.Name.ToLower().Contains((find).ToLower()) orderby m.Name select m;
-            return get.ToList<SelectAndTestSection.TT>();
+            var get = from m in dbSaT.TT where m.Name.ToLower().Contains(find.ToLower()) orderby m.Name select m;
+            return get.ToList();
         }
 
         /// <summary>
@@ -564,7 +562,7 @@ namespace SelectAndTestSection
         {
             DbSaT dbSaT = new DbSaT(connectionSting);
             var get = from m in dbSaT.XY_TT where m.ID_TT == ID_TT select m;
-            return get.ToList<XY_TT>();
+            return get.ToList();
         }
 
         /// <summary>
@@ -577,23 +575,23 @@ namespace SelectAndTestSection
         /// <returns></returns>
         public static List<XY_TT> getXYByParam(string NAMETT, double I1, double I2, string TIPS, ref string error)
         {
-            DbSaT dbSaT = new DbSaT(SelectAndTestSection.TT.connectionSting);
+            DbSaT dbSaT = new DbSaT(connectionSting);
             // PTok and VTok are matched by exact double equality. I1 and I2 must be the stored
             // values, such as those from BindPTokByTTName, not retyped numbers; 0.1+0.2 would not
             // match a stored 0.3.
             var get = from m in dbSaT.TT where m.Name == NAMETT && m.PTok == I1 && m.VTok == I2 && m.TypeCore == TIPS select m;
 
-            if (get.ToList<SelectAndTestSection.TT>().Count > 0)
+            if (get.ToList().Count > 0)
             {
                 // With duplicates, error is set but the points of the first match are still
                 // returned. Callers must check error even when the list is not empty. error is
                 // left untouched when exactly one row matches.
-                if (get.ToList<SelectAndTestSection.TT>().Count > 1)
+                if (get.ToList().Count > 1)
                     error = @"В БД нет данных хранится более одной записи с выбранными параметрами";
 
                 // Loading XY_TT lazily needs the context, which is still open here. ToList fills
                 // the points before the method returns.
-                return get.ToList<SelectAndTestSection.TT>().First().XY_TT.ToList<XY_TT>();
+                return get.ToList().First().XY_TT.ToList();
             }
             else
             {
@@ -603,9 +601,9 @@ namespace SelectAndTestSection
             }
         }
 
-        public static SelectAndTestSection.TT getTTByParam(string NAMETT, double I1, double I2, string TIPS, ref string error)
+        public static TT getTTByParam(string NAMETT, double I1, double I2, string TIPS, ref string error)
         {
-            DbSaT dbSaT = new DbSaT(SelectAndTestSection.TT.connectionSting);
+            DbSaT dbSaT = new DbSaT(connectionSting);
             var get = from m in dbSaT.TT where m.Name == NAMETT && m.PTok == I1 && m.VTok == I2 && m.TypeCore == TIPS select m;
 
             if (get.ToList().Count > 0)
@@ -630,9 +628,9 @@ namespace SelectAndTestSection
         /// Same lookup without reporting. Duplicates silently return the first row, and no match
         /// returns null.
         /// </summary>
-        public static SelectAndTestSection.TT getTTByParam(string NAMETT, double I1, double I2, string TIPS)
+        public static TT getTTByParam(string NAMETT, double I1, double I2, string TIPS)
         {
-            DbSaT dbSaT = new DbSaT(SelectAndTestSection.TT.connectionSting);
+            DbSaT dbSaT = new DbSaT(connectionSting);
             var get = from m in dbSaT.TT where m.Name == NAMETT && m.PTok == I1 && m.VTok == I2 && m.TypeCore == TIPS select m;
 
             if (get.ToList().Count > 0)
