@@ -127,11 +127,8 @@ namespace SelectAndTestSection
                     d[1] = 2; n[1] = (ZF + ZZERO + RPER) / zdop[1];
                     // Math.Cos takes ALFA in radians; cos(1.04) ≈ 0.506, so d[2] = sqrt(5 + 4 *
                     // 0.506) ≈ 2.65.
-                    double t = 2 * (1 + Math.Cos(ALFA)) * (Math.Pow(ZZERO, 2) + (ZF * ZZERO));
-                    double y = Math.Pow(ZF, 2) + t;
-                    double i = Math.Sqrt(y);
-                    double g = 5 + 4 * Math.Cos(ALFA);
-                    d[2] = Math.Sqrt(g);
+                    double i = Math.Sqrt(Math.Pow(ZF, 2) + 2 * (1 + Math.Cos(ALFA)) * (Math.Pow(ZZERO, 2) + (ZF * ZZERO)));
+                    d[2] = Math.Sqrt(5 + 4 * Math.Cos(ALFA));
                     n[2] = (i + RPER) / zdop[0];
                     d[3] = 1; n[3] = n[0];
                     break;
@@ -152,8 +149,7 @@ namespace SelectAndTestSection
                     }
                     break;
                 case 4:
-                    double w = Math.Pow(ZF, 2) + Math.Pow(ZZERO, 2) + (ZF * ZZERO);
-                    double v = Math.Sqrt(w);
+                    double v = Math.Sqrt(Math.Pow(ZF, 2) + Math.Pow(ZZERO, 2) + (ZF * ZZERO));
                     d[0] = 1.73;
                     n[0] = (v + RPER) / zdop[0];
                     d[1] = 2;
@@ -181,8 +177,7 @@ namespace SelectAndTestSection
                     n[3] = n[0];
                     break;
                 case 7:
-                    double u = Math.Pow(ZF, 2) + 3 * Math.Pow(ZDIF, 2) + 3 * ZF * ZDIF;
-                    double h = Math.Sqrt(u);
+                    double h = Math.Sqrt(Math.Pow(ZF, 2) + 3 * Math.Pow(ZDIF, 2) + 3 * ZF * ZDIF);
                     d[0] = 2.65;
                     n[0] = (h + RPER) / zdop[0];
                     d[1] = 3;
@@ -297,18 +292,16 @@ namespace SelectAndTestSection
             double I2nom, double EPS, double rf, 
             ref double kmax, ref double kras, ref double k, ref double zdop)
         {
-            double Ri = 0;
             double g = 0;
             kras = r1 / I1;
             kmax = r2 / I1;
             g = kmax / a;
             if (g > kras) k = g;
             else k = kras;
-            Ri = r1;
             // With r1 = 5000, I1nom = 1000 and I2nom = 5, fIkzf = 25; with EPS = 10, fIcn = 2.5
             // and fIcf = sqrt(0.99) * 25 ≈ 24.87. EPS is in percent; above 100 the square root
             // gives NaN.
-            double fIkzf = Ri / I1nom * I2nom;
+            double fIkzf = r1 / I1nom * I2nom;
             double fIcn = fIkzf * (EPS / 100);
             double fIcf = Math.Sqrt(1 - Math.Pow(EPS / 100, 2)) * fIkzf;
             double fUkn = 0;
@@ -329,8 +322,7 @@ namespace SelectAndTestSection
             double fZdop1 = fUkn / fIcf;
             // Second check point uses r2 with rf in place of EPS; the result is the smaller of the
             // two impedances.
-            Ri = r2;
-            fIkzf = Ri / I1nom * I2nom;
+            fIkzf = r2 / I1nom * I2nom;
             fIcn = fIkzf * (rf / 100);
             fIcf = Math.Sqrt(1 - Math.Pow(rf / 100, 2)) * fIkzf;
             fUkn = 0;
