@@ -233,14 +233,14 @@ namespace SelectAndTestSection
             if (g > kras) k = g;
             else k = kras;
             // AL must hold descending values with E alongside; both start as all zeros. Below
-            // AL[9] the last E is used.
-            if (k < AL[9])
+            // the last AL the last E is used.
+            if (k < AL[AL.Length - 1])
             {
-                zdop = E[9];
+                zdop = E[E.Length - 1];
             }
             else
             {
-                for (int w = 0; w < 9; w++)
+                for (int w = 0; w < AL.Length - 1; w++)
                 {
                     if (k <= AL[w] & k >= AL[w + 1])
                     {

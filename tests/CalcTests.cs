@@ -48,6 +48,10 @@ namespace Tests
             Assert.Equal(5, zdop);
             calc.FZDOP(5, 6000, 6000, ref kmax, ref kras, ref k, ref zdop);
             Assert.Equal(4.25, zdop, 10);
+            calc.AL = new double[] { 40, 30, 20, 10 };
+            calc.E = new double[] { 1, 2, 3, 4 };
+            calc.FZDOP(5, 9000, 6000, ref kmax, ref kras, ref k, ref zdop);
+            Assert.Equal(3.5, zdop, 10);
         }
 
         [Fact]
